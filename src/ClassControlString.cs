@@ -20,7 +20,6 @@ namespace SlimStrings
         public string GetCheckedItesFromCheckListBox(CheckedListBox clb, string Member,string seperator)
         {
             string ItemsStr = "";
-            string ItemValue = ""; string ItemName = "";
             if (clb.Items.Count > 0)
             {
                 // An empty Member skips everything, so the result is "" even when items are
@@ -44,8 +43,7 @@ namespace SlimStrings
                                     // The seperator wraps each value on both sides, so seperator
                                     // "'" turns value 5 into '5'.
                                     if (seperator != "") ItemsStr += seperator;
-                                    ItemValue = row[clb.ValueMember].ToString();
-                                    ItemsStr += ItemValue;
+                                    ItemsStr += row[clb.ValueMember].ToString();
                                     if (seperator != "") ItemsStr += seperator;
                                     // Value entries end with a bare comma. With values 3 and 7 and
                                     // seperator "'", the string builds up as '3','7', before the
@@ -55,8 +53,7 @@ namespace SlimStrings
                                 else if (Member == "Display")
                                 {
                                     if (seperator != "") ItemsStr += seperator;
-                                    ItemName = row[clb.DisplayMember].ToString();
-                                    ItemsStr += ItemName;
+                                    ItemsStr += row[clb.DisplayMember].ToString();
                                     if (seperator != "") ItemsStr += seperator;
                                     // Display entries end with " ," rather than ",", so a space
                                     // sits before each comma. The final Trim(',') removes only the
@@ -84,7 +81,6 @@ namespace SlimStrings
         public void SetCheckedItesToCheckedListBox(CheckedListBox clb, string StrItems)
         {
             string ItemValue = "";
-            int itemcount = 0;
             // An empty StrItems does nothing; a null StrItems throws on .Length.
             if (StrItems.Length > 0)
             {
@@ -100,8 +96,6 @@ namespace SlimStrings
                 // value, which matches only items whose value text is empty.
                 foreach (char abc in StrItems)
                 {
-                    // itemcount is counted but never read.
-                    itemcount++;
                     if (abc.ToString() != ",")
                     {
                         ItemValue = ItemValue + abc;
@@ -210,7 +204,6 @@ namespace SlimStrings
             // Starting with the seperator lets a caller search for "|A|" and match whole items
             // only.
             string CheckedList = seperator;
-            string curritem = "";
 
 
             if (clb.CheckedItems.Count > 0)
@@ -222,8 +215,7 @@ namespace SlimStrings
 
                     // ToString() on a DataRowView item gives its type name rather than a column
                     // value, so this fits lists of plain strings or objects.
-                    curritem = (clb.CheckedItems[i].ToString());
-                    CheckedList = CheckedList + curritem + seperator;
+                    CheckedList = CheckedList + clb.CheckedItems[i].ToString() + seperator;
                 }
             }
             return CheckedList;
@@ -237,7 +229,6 @@ namespace SlimStrings
         /// </summary>
         public string FixComma(string MyStr)
         {
-            string retstr = "";
             string fixed_retstr = "";
             string prevchar = "";
             if (MyStr == null) return "";
@@ -254,8 +245,7 @@ namespace SlimStrings
                         break;
                 }
             }
-            retstr = fixed_retstr;
-            return retstr;
+            return fixed_retstr;
         }
         
         /// <summary>
@@ -264,7 +254,6 @@ namespace SlimStrings
         /// </summary>
         public string RemoveComma(string MyStr)
         {
-            string retstr = "";
             string fixed_retstr = "";
             string prevchar = "";
             if (MyStr == null) return "";
@@ -281,8 +270,7 @@ namespace SlimStrings
                         break;
                 }
             }
-            retstr = fixed_retstr;
-            return retstr;
+            return fixed_retstr;
         }
         
         /// <summary>
