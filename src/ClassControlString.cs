@@ -94,13 +94,13 @@ namespace SlimStrings
                 // Values are split on commas one character at a time. There is no trimming, so "3,
                 // 7" looks for " 7" with its leading space. Two commas in a row produce an empty
                 // value, which matches only items whose value text is empty.
-                foreach (char abc in StrItems)
+                foreach (char currchar in StrItems)
                 {
-                    if (abc.ToString() != ",")
+                    if (currchar.ToString() != ",")
                     {
-                        ItemValue = ItemValue + abc;
+                        ItemValue = ItemValue + currchar;
                     }
-                    else if (abc.ToString() == ",")
+                    else if (currchar.ToString() == ",")
                     {
                         // Every item is scanned for every value, so the cost is the number of
                         // values times the item count. Each item must be a DataRowView, or the
@@ -230,18 +230,18 @@ namespace SlimStrings
         public string FixComma(string MyStr)
         {
             string fixed_retstr = "";
-            string prevchar = "";
+            string currchar = "";
             if (MyStr == null) return "";
             for (int f = 0; f < MyStr.Length; f++)
             {
-                prevchar = MyStr.Substring(f, 1);
-                switch (prevchar)
+                currchar = MyStr.Substring(f, 1);
+                switch (currchar)
                 {
                     case ("'"):
-                        fixed_retstr = fixed_retstr + "'" + prevchar;
+                        fixed_retstr = fixed_retstr + "'" + currchar;
                         break;
                     default:
-                        fixed_retstr += prevchar;
+                        fixed_retstr += currchar;
                         break;
                 }
             }
@@ -255,18 +255,18 @@ namespace SlimStrings
         public string RemoveComma(string MyStr)
         {
             string fixed_retstr = "";
-            string prevchar = "";
+            string currchar = "";
             if (MyStr == null) return "";
             for (int f = 0; f < MyStr.Length; f++)
             {
-                prevchar = MyStr.Substring(f, 1);
-                switch (prevchar)
+                currchar = MyStr.Substring(f, 1);
+                switch (currchar)
                 {
                     case ("'"):
                     case ("’"):
                         break;
                     default:
-                        fixed_retstr += prevchar;
+                        fixed_retstr += currchar;
                         break;
                 }
             }
